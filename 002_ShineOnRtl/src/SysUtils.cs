@@ -1,0 +1,4 @@
+using ShineOn.Rtl;
+
+namespace ShineOn.Rtl {
+}

@@ -1,0 +1,13 @@
+using System.Security.Cryptography.X509Certificates;
+using System.Net.Security;
+using ShineOn.Rtl;
+namespace ShineOn.Rtl {
+/// <summary>
+/// Ignore is 0, so a default-initialised field means duplicates are ignored.
+/// </summary>
+public enum TDuplicates {
+  Ignore,
+  Accept,
+  Error
+}
+}

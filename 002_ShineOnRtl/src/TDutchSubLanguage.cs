@@ -1,0 +1,12 @@
+using System.Security.Cryptography.X509Certificates;
+using System.Net.Security;
+using ShineOn.Rtl;
+namespace ShineOn.Rtl {
+/// <summary>
+/// Starts at 1, so a zero value names no member.
+/// </summary>
+public enum TDutchSubLanguage {
+  Dutch = 1,
+  Belgian = 2
+}
+}

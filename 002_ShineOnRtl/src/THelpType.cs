@@ -1,0 +1,12 @@
+using System.Security.Cryptography.X509Certificates;
+using System.Net.Security;
+using ShineOn.Rtl;
+namespace ShineOn.Rtl {
+/// <summary>
+/// Keyword is 0, so it is the default lookup kind.
+/// </summary>
+public enum THelpType {
+  Keyword,
+  Context
+}
+}

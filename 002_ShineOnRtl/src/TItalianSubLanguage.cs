@@ -1,0 +1,12 @@
+using System.Security.Cryptography.X509Certificates;
+using System.Net.Security;
+using ShineOn.Rtl;
+namespace ShineOn.Rtl {
+/// <summary>
+/// Starts at 1; zero is not a named member.
+/// </summary>
+public enum TItalianSubLanguage {
+  Italian = 1,
+  Swiss = 2
+}
+}

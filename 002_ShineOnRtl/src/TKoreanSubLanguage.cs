@@ -1,0 +1,12 @@
+using System.Security.Cryptography.X509Certificates;
+using System.Net.Security;
+using ShineOn.Rtl;
+namespace ShineOn.Rtl {
+/// <summary>
+/// Korean is 1 and Johab is 2.
+/// </summary>
+public enum TKoreanSubLanguage {
+  Korean = 1,
+  Johab = 2
+}
+}

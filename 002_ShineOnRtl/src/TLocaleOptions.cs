@@ -1,0 +1,13 @@
+using System.Security.Cryptography.X509Certificates;
+using System.Net.Security;
+using System.Runtime.Versioning;
+using ShineOn.Rtl;
+namespace ShineOn.Rtl {
+/// <summary>
+/// InvariantLocale is 0, so a default value ignores the user's locale.
+/// </summary>
+public enum TLocaleOptions {
+  InvariantLocale,
+  UserLocale
+}
+}

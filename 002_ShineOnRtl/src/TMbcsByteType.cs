@@ -1,0 +1,14 @@
+using System.Security.Cryptography.X509Certificates;
+using System.Net.Security;
+using System.Runtime.Versioning;
+using ShineOn.Rtl;
+namespace ShineOn.Rtl {
+/// <summary>
+/// SingleByte is 0, so it is the default byte classification.
+/// </summary>
+public enum TMbcsByteType {
+  SingleByte,
+  LeadByte,
+  TrailByte
+}
+}

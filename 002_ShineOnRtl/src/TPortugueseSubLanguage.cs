@@ -1,0 +1,12 @@
+using System.Security.Cryptography.X509Certificates;
+using System.Net.Security;
+using ShineOn.Rtl;
+namespace ShineOn.Rtl {
+/// <summary>
+/// Brazilian is 1 and Portuguese is 2, so the numeric order differs from the declaration order.
+/// </summary>
+public enum TPortugueseSubLanguage {
+  Portuguese = 2,
+  Brazilian = 1
+}
+}

@@ -1,0 +1,7 @@
+using ShineOn.Rtl;
+namespace ShineOn.Rtl {
+/// <summary>
+/// The event passes only the sender and carries no other arguments.
+/// </summary>
+public delegate void TNotifyEvent(object Sender);
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using System.Security.Cryptography.X509Certificates;
+using System.Net.Security;
+using ShineOn.Rtl;
+namespace ShineOn.Rtl {
+/// <summary>
+/// The delegate compares two entries by index within the list and returns a signed result.
+/// </summary>
+public delegate int TStringListSortCompare(TStringList List, int Index1, int Index2);
+}
