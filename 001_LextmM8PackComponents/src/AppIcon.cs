@@ -174,12 +174,16 @@ namespace Lextm.M8Pack.Components {
 		/// </summary>
 		public void SwitchMode() {
 			// This toggles visibility. Calling it twice returns the button to its original state.
-			_shortcut.Visible = !_shortcut.Visible;
+			// The state is kept here, since the button's Visible reads false while a parent is
+			// hidden, as the pages of other tabs are.
+			_shortcutHidden = !_shortcutHidden;
+			_shortcut.Visible = !_shortcutHidden;
 		}
 
 		private readonly Shortcut _shortcut;
 
 		private readonly OpenFileDialog _ofdIcon;
+		private bool _shortcutHidden;
 		private Image _image;
 		private string _name = string.Empty;
 		private string _display = string.Empty;

@@ -104,12 +104,15 @@ namespace Lextm.M8Pack.Components {
 		/// Switches the <see cref="Shortcut"/> visiability mode.
 		/// </summary>
 		public void SwitchMode() {
-			_shortcut.Visible = !_shortcut.Visible;
+			// As in AppIcon, the state is kept here, since Visible reads false under a hidden parent.
+			_shortcutHidden = !_shortcutHidden;
+			_shortcut.Visible = !_shortcutHidden;
 		}
 
 		private readonly Shortcut _shortcut;
 
 		private readonly OpenFileDialog _ofdBackground;
+		private bool _shortcutHidden;
 		private Image _background;
 		private Image _framework;
 	}

@@ -5,6 +5,7 @@ namespace Lextm.M8Pack.ThemeBuilder
     using System.Drawing;
     using System.Globalization;
     using System.IO;
+    using System.Linq;
     using System.Windows.Forms;
     using System.Xml;
 
@@ -49,6 +50,7 @@ namespace Lextm.M8Pack.ThemeBuilder
         public MainScreenBuilder(DockPanel panel)
         {
             this._table = new Dictionary<string, IconInfo>();
+            this._panel = panel;
             // The file for the UI culture (e.g. "icons.fr-FR.xml") wins over "icons.xml". If
             // neither exists, the table stays empty and names fall back to the icon key.
             string fileName = string.Format(
@@ -91,8 +93,6 @@ namespace Lextm.M8Pack.ThemeBuilder
                     }
                 }
             }
-
-            this._panel = panel;
         }
 
         public void Show()
@@ -101,7 +101,7 @@ namespace Lextm.M8Pack.ThemeBuilder
             // tab.
             for (int i = this._screens.Count - 1; i >= 0; i--)
             {
-                this._screens[i].Show(this._panel, DockState.DockRight);
+                this._screens[i].Show(this._panel, DockState.Document);
             }
         }
 
@@ -213,8 +213,20 @@ namespace Lextm.M8Pack.ThemeBuilder
             }
         }
 
-        internal void RemoveIcon()
+        internal void RemoveIcon(Theme theme)
         {
+            // The inverse of AddIcon: the theme's last icon goes, with its picture. The first page
+            // must keep an icon, since the preview is taken from it.
+            if (theme == null || theme.Icons.Count < 2)
+            {
+                return;
+            }
+
+            string last = theme.Icons.Keys.Last();
+            File.Delete(theme.GetFile(theme.Icons[last]));
+            theme.Icons.Remove(last);
+            this.Theme = theme;
+            this.Show();
         }
 
         public void ChangeFont(Font font)

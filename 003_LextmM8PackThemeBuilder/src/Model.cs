@@ -13,6 +13,8 @@ namespace Lextm.M8Pack.ThemeBuilder
     {
         private readonly MainScreenBuilder _main;
         private readonly StandbyScreenBuilder _standby;
+        private readonly CallScreen _call = new CallScreen();
+        private readonly DockPanel _panel;
         private readonly ThemeBuilder _builder = new ThemeBuilder(Path.GetTempPath());
 
         /// <summary>
@@ -21,6 +23,7 @@ namespace Lextm.M8Pack.ThemeBuilder
         /// <param name="panel">The panel.</param>
         public Model(DockPanel panel)
         {
+            this._panel = panel;
             this._standby = new StandbyScreenBuilder(panel);
             this._main = new MainScreenBuilder(panel);
             // Assigning null runs each builder's clear step, so both start with no screens.
@@ -56,6 +59,8 @@ namespace Lextm.M8Pack.ThemeBuilder
             // Both views receive the loaded theme before either is shown.
             this._standby.Theme = this._builder.Theme;
             this._main.Theme = this._builder.Theme;
+            this._call.Current = this._builder.Theme;
+            this._call.LoadTheme();
             this.ShowStandbyScreen();
             this.ShowMainScreens();
         }
@@ -85,6 +90,11 @@ namespace Lextm.M8Pack.ThemeBuilder
 
         public void ShowCallScreen()
         {
+            // The call screen shows only a loaded theme.
+            if (this.InUse)
+            {
+                this._call.Show(this._panel, DockState.Document);
+            }
         }
 
         public void ShowStandbyScreen()
@@ -94,12 +104,16 @@ namespace Lextm.M8Pack.ThemeBuilder
 
         public void AddIcon()
         {
-            this._main.AddIcon(this._builder.Theme);
+            // As with ChangeAuthor, there is nothing to add to without a theme.
+            if (this.InUse)
+            {
+                this._main.AddIcon(this._builder.Theme);
+            }
         }
 
         public void RemoveIcon()
         {
-            this._main.RemoveIcon();
+            this._main.RemoveIcon(this._builder.Theme);
         }
 
         internal void ChangeFont(Font font)
@@ -112,9 +126,10 @@ namespace Lextm.M8Pack.ThemeBuilder
         /// </summary>
         public void SwitchMode()
         {
-            // Both views are switched together so they stay in the same graphics mode.
+            // All views are switched together so they stay in the same graphics mode.
             this._main.SwitchMode();
             this._standby.SwitchMode();
+            this._call.SwitchMode();
         }
     }
 }

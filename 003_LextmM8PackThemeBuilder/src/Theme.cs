@@ -7,7 +7,7 @@ using ShineOn.Rtl;
 
 namespace Lextm.M8Pack.ThemeBuilder
 {
-    internal class Theme
+    internal partial class Theme
     {
     	private string _author;
     	private int _showDate;
@@ -64,6 +64,7 @@ namespace Lextm.M8Pack.ThemeBuilder
             }
             
             CopyBackground(Resources.DesktopFileName, Resources.DesktopFileName);
+            CopyBackground(Resources.CallFileName, Resources.CallFileName);
             CopyBackground(Resources.StandbyFileName, Resources.StandbyFileName);
         }
         
@@ -98,8 +99,8 @@ namespace Lextm.M8Pack.ThemeBuilder
         private void CopyBackground(string origin, string destination)
         {
             var file = Path.Combine(_working, destination);
-            // With no background in the package, the built-in default is written, so both images
-            // always exist in the working folder.
+            // With no background in the package, the built-in default is written, so all three
+            // images always exist in the working folder.
             if (!File.Exists(Path.Combine(_package, origin))) {
             	Resources.background.Save(file);
             	return;

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using Panel = System.Windows.Forms.Panel;
 using Lextm.M8Pack.Components;
 using Lextm.M8Pack.Components.Properties;
 using Xunit;
@@ -70,6 +71,17 @@ namespace Lextm.M8Pack.Tests
                 Assert.Same(Resources.document_open, corner.Image);
                 icon.Image = null;
                 Assert.Same(Resources.empty, corner.Image);
+
+                // SwitchMode works on a page that is not shown, as the other tabs are.
+                using (Panel page = new Panel { Visible = false })
+                {
+                    page.Controls.Add(icon);
+                    icon.SwitchMode();
+                    page.Visible = true;
+                    Assert.False(corner.Visible);
+                    icon.SwitchMode();
+                    Assert.True(corner.Visible);
+                }
             }
         }
 

@@ -1,0 +1,60 @@
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using Lextm.M8Pack.Components;
+using Lextm.M8Pack.ThemeBuilder;
+using Lextm.M8Pack.ThemeBuilder.Properties;
+using WeifenLuo.WinFormsUI.Docking;
+using Xunit;
+
+namespace Lextm.M8Pack.Tests
+{
+    public class ModelTests
+    {
+        [Fact]
+        public void LoadShowAndSaveWithPreviews()
+        {
+            using (DockPanel panel = new DockPanel { Theme = new VS2005Theme() })
+            {
+                Model model = new Model(panel);
+                model.LoadTheme(ThemeBuilderTests.MakeArchive("Clock"));
+                model.ShowCallScreen();
+                string saved = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+                model.SaveTheme(saved);
+
+                string folder = ThemeBuilderTests.Extract(saved);
+                Assert.True(File.Exists(Path.Combine(folder, Resources.PreviewLargeFileName)));
+                using (Image small = Image.FromFile(Path.Combine(folder, Resources.PreviewSmallFileName)))
+                {
+                    Assert.Equal(new Size(120, 180), small.Size);
+                }
+
+                PhoneScreen call = panel.Contents.OfType<CallScreen>().Single().Controls.OfType<PhoneScreen>().Single();
+                using (Bitmap expected = new Bitmap(Path.Combine(folder, Resources.CallFileName)))
+                {
+                    Assert.Equal(expected.GetPixel(200, 300), ((Bitmap)call.Background).GetPixel(200, 300));
+                }
+            }
+        }
+
+        [Fact]
+        public void RemoveIconDropsTheLastIcon()
+        {
+            using (DockPanel panel = new DockPanel { Theme = new VS2005Theme() })
+            {
+                Model model = new Model(panel);
+                model.LoadTheme(ThemeBuilderTests.MakeArchive("Clock", "Phone"));
+                model.RemoveIcon();
+                model.RemoveIcon();
+                string saved = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+                model.SaveTheme(saved);
+
+                string folder = ThemeBuilderTests.Extract(saved);
+                Assert.Contains("Clock=Clock.png", File.ReadAllLines(Path.Combine(folder, Resources.CfgFileName)));
+                Assert.DoesNotContain("Phone", File.ReadAllText(Path.Combine(folder, Resources.CfgFileName)));
+                Assert.True(File.Exists(Path.Combine(folder, "Clock.png")));
+                Assert.False(File.Exists(Path.Combine(folder, "Phone.png")));
+            }
+        }
+    }
+}
