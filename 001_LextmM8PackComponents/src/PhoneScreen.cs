@@ -101,7 +101,7 @@ namespace Lextm.M8Pack.Components {
 		}
 
 		/// <summary>
-		/// Switches the <see cref="Shortcut"/> visiability mode.
+		/// Switches the <see cref="Shortcut"/> visibility mode.
 		/// </summary>
 		public void SwitchMode() {
 			// As in AppIcon, the state is kept here, since Visible reads false under a hidden parent.
