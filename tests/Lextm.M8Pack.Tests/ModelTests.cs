@@ -56,5 +56,19 @@ namespace Lextm.M8Pack.Tests
                 Assert.False(File.Exists(Path.Combine(folder, "Phone.png")));
             }
         }
+
+        [Fact]
+        public void ChangeFontReachesTheIcons()
+        {
+            using (DockPanel panel = new DockPanel { Theme = new VS2005Theme() })
+            using (Font font = new Font(FontFamily.GenericSerif, 10))
+            {
+                Model model = new Model(panel);
+                model.LoadTheme(ThemeBuilderTests.MakeArchive("Clock"));
+                model.ChangeFont(font);
+                AppIcon icon = panel.Contents.OfType<MainScreen>().Single().Controls.OfType<AppIcon>().Last();
+                Assert.Equal(font.Name, icon.LabelFont);
+            }
+        }
     }
 }
