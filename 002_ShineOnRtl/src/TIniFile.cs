@@ -24,14 +24,15 @@ public class TIniFile : IDisposable {
       return;
     }
 
-    OrderedDictionary section = null;
+    string section = null;
     foreach (string text in File.ReadAllLines(FileName)) {
       string line = text.Trim();
       int equals = line.IndexOf('=');
       if (line.StartsWith("[") && line.EndsWith("]")) {
-        section = GetSection(line.Substring(1, line.Length - 2).Trim());
+        section = line.Substring(1, line.Length - 2).Trim();
+        GetSection(section);
       } else if (section != null && equals > 0 && !line.StartsWith(";")) {
-        section[line.Substring(0, equals).Trim()] = line.Substring(equals + 1).Trim();
+        WriteString(section, line.Substring(0, equals).Trim(), line.Substring(equals + 1).Trim());
       }
     }
   }
