@@ -15,6 +15,7 @@ namespace Lextm.M8Pack.ThemeBuilder
 
         public MainForm()
         {
+            this.SuspendLayout();
             DockPanel panel = new DockPanel { Dock = DockStyle.Fill, Theme = new VS2005Theme() };
             this._model = new Model(panel);
 
@@ -38,8 +39,12 @@ namespace Lextm.M8Pack.ThemeBuilder
             this.Controls.Add(panel);
             this.Controls.Add(menu);
             this.MainMenuStrip = menu;
+            // Scaled by font as the screens are, so the window fits them where the font is larger.
+            this.AutoScaleDimensions = new SizeF(6F, 13F);
+            this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(500, 780);
             this.Text = "M8 Pack Theme Builder";
+            this.ResumeLayout(false);
         }
 
         private void OpenClick(object sender, EventArgs e)
