@@ -41,6 +41,7 @@ namespace Lextm.M8Pack.ThemeBuilder
         private readonly IList<MainScreen> _screens = new List<MainScreen>();
         private MainScreen _current;
         private int _index = 1;
+        private bool _preview;
         #endregion
 
         /// <summary>
@@ -137,6 +138,12 @@ namespace Lextm.M8Pack.ThemeBuilder
                 MainScreen screen = this._current;
                 // The page number is appended to the tab text, so the third page gets "3".
                 screen.TabText += this._index;
+                // A new page starts in the mode that SwitchMode last set.
+                if (this._preview)
+                {
+                    screen.SwitchMode();
+                }
+
                 this._index++;
                 this._screens.Add(this._current);
             }
@@ -242,6 +249,7 @@ namespace Lextm.M8Pack.ThemeBuilder
         /// </summary>
         public void SwitchMode()
         {
+            this._preview = !this._preview;
             foreach (MainScreen current in this._screens)
             {
                 current.SwitchMode();

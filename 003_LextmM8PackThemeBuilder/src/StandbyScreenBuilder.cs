@@ -9,6 +9,7 @@ namespace Lextm.M8Pack.ThemeBuilder
     {
         private readonly DockPanel _panel;
         private StandbyScreen _screen;
+        private bool _preview;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="StandbyScreenBuilder"/> class.
@@ -35,6 +36,11 @@ namespace Lextm.M8Pack.ThemeBuilder
                 if (value != null)
                 {
                     this._screen = new StandbyScreen(value);
+                    // A new screen starts in the mode that SwitchMode last set.
+                    if (this._preview)
+                    {
+                        this._screen.SwitchMode();
+                    }
                 }
             }
         }
@@ -52,6 +58,7 @@ namespace Lextm.M8Pack.ThemeBuilder
         /// </summary>
         public void SwitchMode()
         {
+            this._preview = !this._preview;
             if (this._screen != null)
             {
                 this._screen.SwitchMode();

@@ -4,6 +4,7 @@ using System.Linq;
 using Lextm.M8Pack.Components;
 using Lextm.M8Pack.ThemeBuilder;
 using Lextm.M8Pack.ThemeBuilder.Properties;
+using Control = System.Windows.Forms.Control;
 using WeifenLuo.WinFormsUI.Docking;
 using Xunit;
 
@@ -69,6 +70,40 @@ namespace Lextm.M8Pack.Tests
                 AppIcon icon = panel.Contents.OfType<MainScreen>().Single().Controls.OfType<AppIcon>().Last();
                 Assert.Equal(font.Name, icon.LabelFont);
             }
+        }
+
+        [Fact]
+        public void ScreensMadeLaterKeepTheModeSwitchModeSet()
+        {
+            using (DockPanel panel = new DockPanel { Theme = new VS2005Theme() })
+            {
+                Model model = new Model(panel);
+                model.SwitchMode();
+                model.LoadTheme(ThemeBuilderTests.MakeArchive("Clock", "Phone"));
+                AssertEveryScreenInPreview(model, panel);
+                model.RemoveIcon();
+                AssertEveryScreenInPreview(model, panel);
+            }
+        }
+
+        private static void AssertEveryScreenInPreview(Model model, DockPanel panel)
+        {
+            model.ShowMainScreens();
+            MainScreen page = panel.Contents.OfType<MainScreen>().Single(screen => !screen.IsHidden);
+            AssertInPreview(page);
+            Assert.False(page.Controls.OfType<AppIcon>().Last().Controls.OfType<Shortcut>().Single().Visible);
+            model.ShowStandbyScreen();
+            AssertInPreview(panel.Contents.OfType<StandbyScreen>().Single());
+            model.ShowCallScreen();
+            AssertInPreview(panel.Contents.OfType<CallScreen>().Single());
+        }
+
+        private static void AssertInPreview(Control screen)
+        {
+            // A corner button reads hidden under a hidden screen too, so the screen must be shown.
+            PhoneScreen phone = screen.Controls.OfType<PhoneScreen>().Single();
+            Assert.True(phone.Visible);
+            Assert.False(phone.Controls.OfType<Shortcut>().Single().Visible);
         }
     }
 }
