@@ -2194,7 +2194,8 @@ namespace ShineOn.Rtl {
                     adu |= mask;
                     break;
                 case 701:
-                    adv |= mask;
+                    // this. names the field: the bare name is the local that holds the block number.
+                    this.adv |= mask;
                     break;
                 case 702:
                     adw |= mask;

@@ -54,6 +54,8 @@ namespace Lextm.M8Pack.Tests
             Assert.False(TSysCharSet.op_In(64, set));
             Assert.False(TSysCharSet.op_In(62, set));
             Assert.True(TSysCharSet.op_In('\uffff', set));
+            set.Set(44864);
+            Assert.True(TSysCharSet.op_In(44864, set));
             set.Set(64);
             set.Clear(63);
             Assert.False(TSysCharSet.op_In(63, set));
