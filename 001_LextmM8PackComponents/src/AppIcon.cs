@@ -157,8 +157,10 @@ namespace Lextm.M8Pack.Components {
 			// The caption box sits below the 90x90 picture, at x 10 to 100 and y 110 to 134. That
 			// runs 4 pixels past the 130-pixel default height.
 			var drawingRectangle = new Rectangle(left + 10, top + 110, 90, 24);
-			var format = new StringFormat { Alignment = StringAlignment.Center };
-			graphics.DrawString(_display, new Font(_fontName, FontSize), Brushes.White, drawingRectangle, format);
+			using (var font = new Font(_fontName, FontSize))
+			using (var format = new StringFormat { Alignment = StringAlignment.Center }) {
+				graphics.DrawString(_display, font, Brushes.White, drawingRectangle, format);
+			}
 			
 			// The caption is drawn first, so a null image still leaves the label visible.
 			if (_image == null) {

@@ -12,9 +12,9 @@ namespace Lextm.M8Pack.Components {
 		/// Initializes a new instance of the <see cref="DrawingArea"/> class.
 		/// </summary>
 		public DrawingArea() {
-			// Painting happens only in OnPaint, and the double buffer keeps redraws from
-			// flickering, which matters because the background is never erased.
-			SetStyle(ControlStyles.UserPaint | ControlStyles.DoubleBuffer, true);
+			// Painting happens only in OnPaint, straight over what lies beneath: the background is
+			// never erased, and a double buffer would start unfilled and cover that with black.
+			SetStyle(ControlStyles.UserPaint, true);
 		}
 
 		/// <summary>

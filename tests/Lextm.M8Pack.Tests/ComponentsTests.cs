@@ -1,5 +1,7 @@
 using System;
 using System.Drawing;
+using Form = System.Windows.Forms.Form;
+using FormStartPosition = System.Windows.Forms.FormStartPosition;
 using Panel = System.Windows.Forms.Panel;
 using Lextm.M8Pack.Components;
 using Lextm.M8Pack.Components.Properties;
@@ -112,6 +114,27 @@ namespace Lextm.M8Pack.Tests
         public void ImageBrowsedEventArgsRefusesNull()
         {
             Assert.Throws<ArgumentNullException>(() => new ImageBrowsedEventArgs(null));
+        }
+
+        [Fact]
+        public void DrawingAreaShowsWhatLiesBeneath()
+        {
+            using (Form form = new Form { BackColor = Color.Red, StartPosition = FormStartPosition.Manual })
+            using (Bitmap shot = new Bitmap(1, 1))
+            {
+                form.Show();
+                form.Refresh();
+                // Added once the form is red on screen, the area paints nothing of its own there.
+                DrawingArea area = new DrawingArea { Bounds = new Rectangle(50, 50, 100, 100) };
+                form.Controls.Add(area);
+                area.Refresh();
+                using (Graphics g = Graphics.FromImage(shot))
+                {
+                    g.CopyFromScreen(area.PointToScreen(new Point(50, 50)), Point.Empty, shot.Size);
+                }
+
+                Assert.Equal(Color.Red.ToArgb(), shot.GetPixel(0, 0).ToArgb());
+            }
         }
     }
 }
