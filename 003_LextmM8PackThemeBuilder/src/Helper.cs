@@ -24,11 +24,9 @@ namespace Lextm.M8Pack.ThemeBuilder
                 return null;
             }
 
-            // Loads from a temporary copy, because Image.FromFile keeps its file locked while the
+            // Loads from a copy in memory, because Image.FromFile keeps its file locked while the
             // image lives. A missing file gives null.
-            string temp = Path.GetTempFileName();
-            File.Copy(fileName, temp, true);
-            return Image.FromFile(temp);
+            return Image.FromStream(new MemoryStream(File.ReadAllBytes(fileName)));
         }
 
         public static Image ShrinkIcon(Image image)

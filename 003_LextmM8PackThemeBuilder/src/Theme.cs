@@ -195,6 +195,8 @@ namespace Lextm.M8Pack.ThemeBuilder
                 
                 sr.Close();
             }
+
+            File.Delete(file);
         }
         
         public IDictionary<string, string> Icons {

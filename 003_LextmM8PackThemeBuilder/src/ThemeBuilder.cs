@@ -77,9 +77,10 @@ namespace Lextm.M8Pack.ThemeBuilder
             _current.Persist();
             var tmp = Path.GetTempFileName();
             // Only top-level files of the working folder are packed. The zip is built in a
-            // temporary file and copied over the target once it completes.
+            // temporary file, copied over the target once it completes, then removed.
             _zipper.CreateZip(tmp, WorkingFolder, false, string.Empty);
             File.Copy(tmp, fileName, true);
+            File.Delete(tmp);
         }
     }
 }

@@ -113,6 +113,14 @@ namespace Lextm.M8Pack.Tests
                 Assert.Equal("KEY15", first[15]);
                 string[] second = pages[1].Controls.OfType<AppIcon>().Reverse().Select(icon => icon.DisplayName).ToArray();
                 Assert.Equal(new[] { "KEY16" }, second.Where(name => name.Length > 0));
+
+                // With no icons file in the current folder, names fall back to their keys and the pages still dock.
+                Environment.CurrentDirectory = NewFolder();
+                MainScreenBuilder bare = new MainScreenBuilder(panel);
+                Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+                bare.Theme = builder.Theme;
+                bare.Show();
+                Assert.Contains(panel.Contents.OfType<MainScreen>(), page => page.Controls.OfType<AppIcon>().Last().DisplayName == "AUDIOPLAYER");
             }
         }
     }
