@@ -1,5 +1,4 @@
 using Lextm.M8Pack.Components;
-using Lextm.M8Pack.ThemeBuilder;
 
 namespace Lextm.M8Pack.ThemeBuilder
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Lextm.M8Pack.Components;
-using Lextm.M8Pack.ThemeBuilder;
 using Lextm.M8Pack.ThemeBuilder.Properties;
 using WeifenLuo.WinFormsUI.Docking;
 

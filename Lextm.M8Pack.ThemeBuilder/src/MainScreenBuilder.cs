@@ -1,6 +1,5 @@
 namespace Lextm.M8Pack.ThemeBuilder
 {
-    using System;
     using System.Collections.Generic;
     using System.Drawing;
     using System.Globalization;

@@ -1,10 +1,5 @@
-using System; 
-using System.Collections.Generic;
 using System.IO;
-using System.Drawing;
-using System.Drawing.Imaging;
 using Lextm.M8Pack.ThemeBuilder.Properties;
-using ShineOn.Rtl;
 
 namespace Lextm.M8Pack.ThemeBuilder
 {

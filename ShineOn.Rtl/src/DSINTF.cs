@@ -1,4 +1,2 @@
-using ShineOn.Rtl;
-
 namespace ShineOn.Rtl {
 }

@@ -1,6 +1,3 @@
-using System.Security.Cryptography.X509Certificates;
-using System.Net.Security;
-using ShineOn.Rtl;
 namespace ShineOn.Rtl {
 /// <summary>
 /// Members number 0 to 3 in declaration order, so inserting a member shifts every later value.

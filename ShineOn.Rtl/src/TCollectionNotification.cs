@@ -1,4 +1,3 @@
-using ShineOn.Rtl;
 namespace ShineOn.Rtl {
 /// <summary>
 /// The cn-prefixed names keep this enum apart from TListNotification.

@@ -1,5 +1,3 @@
-using ShineOn.Rtl;
-
 namespace ShineOn.Rtl {
 /// <summary>
 /// doMDY is 0, so month-day-year is the default order.

@@ -1,6 +1,3 @@
-using System.Security.Cryptography.X509Certificates;
-using System.Net.Security;
-using ShineOn.Rtl;
 namespace ShineOn.Rtl {
 /// <summary>
 /// ffGeneral is 0 and is the default format.

@@ -1,6 +1,3 @@
-using System.Security.Cryptography.X509Certificates;
-using System.Net.Security;
-using ShineOn.Rtl;
 namespace ShineOn.Rtl {
 /// <summary>
 /// Korean is 1 and Johab is 2.

@@ -1,7 +1,3 @@
-using System.Security.Cryptography.X509Certificates;
-using System.Net.Security;
-using System.Runtime.Versioning;
-using ShineOn.Rtl;
 namespace ShineOn.Rtl {
 /// <summary>
 /// Several names alias Default, which is 0, and GermanByPhoneBook shares 1 with JapaneseByUnicode.

@@ -1,6 +1,3 @@
-using System.Security.Cryptography.X509Certificates;
-using System.Net.Security;
-using ShineOn.Rtl;
 namespace ShineOn.Rtl {
   /// <summary>
   /// The members are listed alphabetically but their values are explicit and not in that order.

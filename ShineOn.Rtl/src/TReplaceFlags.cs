@@ -1,8 +1,4 @@
 using System;
-using System.Security.Cryptography.X509Certificates;
-using System.Net.Security;
-using System.Runtime.Versioning;
-using ShineOn.Rtl;
 namespace ShineOn.Rtl {
 [Flags]
 public enum TReplaceFlags {

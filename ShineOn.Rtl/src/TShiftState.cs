@@ -1,7 +1,4 @@
 using System;
-using System.Security.Cryptography.X509Certificates;
-using System.Net.Security;
-using ShineOn.Rtl;
 namespace ShineOn.Rtl {
 /// <summary>
 /// The bits can be combined; for example Shift with Ctrl is 5, and Ctrl with Left is 12.

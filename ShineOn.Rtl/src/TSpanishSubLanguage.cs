@@ -1,6 +1,3 @@
-using System.Security.Cryptography.X509Certificates;
-using System.Net.Security;
-using ShineOn.Rtl;
 namespace ShineOn.Rtl {
 /// <summary>
 /// Twenty consecutive values from 1 to 20 with no zero member, so Enum.IsDefined rejects 0 and

@@ -1,4 +1,3 @@
-using ShineOn.Rtl;
 namespace ShineOn.Rtl {
 /// <summary>
 /// Sweden is 1 and Finland is 2.

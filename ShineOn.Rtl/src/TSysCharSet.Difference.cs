@@ -1,8 +1,3 @@
-#region Using directives
-
-
-#endregion
-
 namespace ShineOn.Rtl
 {
     public partial struct TSysCharSet

@@ -1,6 +1,4 @@
 namespace ShineOn.Rtl {
-    using System;
-
     public partial struct TSysCharSet {
         /// <summary>
         /// Adds one element to the set. Valid elements run from 0 to 65535 (1024 blocks of 64

@@ -1,7 +1,3 @@
-using System.Security.Cryptography.X509Certificates;
-using System.Net.Security;
-using System.Runtime.Versioning;
-using ShineOn.Rtl;
 namespace ShineOn.Rtl {
 /// <summary>
 /// LF is 0, so a default-initialised value selects LF.

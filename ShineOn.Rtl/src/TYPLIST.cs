@@ -1,6 +1,3 @@
-using System.Security.Cryptography.X509Certificates;
-using System.Net.Security;
-using ShineOn.Rtl;
 namespace ShineOn.Rtl {
 /// <summary>
 /// Copy is 0, so a default value replaces the destination's contents.

@@ -1,4 +1,3 @@
-using ShineOn.Rtl;
 namespace ShineOn.Rtl {
 /// <summary>
 /// The event passes only the sender and carries no other arguments.

@@ -1,7 +1,3 @@
-using System.Collections.Generic;
-using System.Security.Cryptography.X509Certificates;
-using System.Net.Security;
-using ShineOn.Rtl;
 namespace ShineOn.Rtl {
 /// <summary>
 /// The delegate compares two entries by index within the list and returns a signed result.

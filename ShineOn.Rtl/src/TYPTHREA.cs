@@ -1,6 +1,3 @@
-using System.Security.Cryptography.X509Certificates;
-using System.Net.Security;
-using ShineOn.Rtl;
 namespace ShineOn.Rtl {
 /// <summary>
 /// Normal is 3 in declaration order; any numeric mapping depends on this order.

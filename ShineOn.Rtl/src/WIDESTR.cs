@@ -1,6 +1,3 @@
-using System.Windows.Forms;
-using ShineOn.Rtl;
-
 namespace ShineOn.Rtl {
 public delegate void TGetStrProc(string S);
 
