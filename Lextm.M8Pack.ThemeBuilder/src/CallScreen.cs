@@ -24,7 +24,7 @@ namespace Lextm.M8Pack.ThemeBuilder
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (this.components != null))
+            if (disposing && this.components != null)
             {
                 this.components.Dispose();
             }
@@ -41,17 +41,17 @@ namespace Lextm.M8Pack.ThemeBuilder
             this.phoneScreen1.Name = "phoneScreen1";
             this.phoneScreen1.Size = new Size(480, 720);
             this.phoneScreen1.TabIndex = 0;
-            this.phoneScreen1.ShortcutClicked += new EventHandler<ImageBrowsedEventArgs>(this.PhoneScreen1ShortcutClicked);
-            base.AutoScaleDimensions = new SizeF(6f, 13f);
-            base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(480, 720);
-            base.Controls.Add(this.phoneScreen1);
-            base.DockAreas = DockAreas.Document;
+            this.phoneScreen1.ShortcutClicked += this.PhoneScreen1ShortcutClicked;
+            this.AutoScaleDimensions = new SizeF(6f, 13f);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new Size(480, 720);
+            this.Controls.Add(this.phoneScreen1);
+            this.DockAreas = DockAreas.Document;
             this.Font = new Font("Microsoft Sans Serif", 8.25f);
-            base.FormBorderStyle = FormBorderStyle.None;
-            base.HideOnClose = true;
-            base.Icon = Resources.document_new_1;
-            base.Name = "CallScreen";
+            this.FormBorderStyle = FormBorderStyle.None;
+            this.HideOnClose = true;
+            this.Icon = Resources.document_new_1;
+            this.Name = "CallScreen";
             this.TabText = "Call Screen";
             this.ResumeLayout(false);
         }
@@ -69,7 +69,7 @@ namespace Lextm.M8Pack.ThemeBuilder
             {
                 // Only an exact 480×720 image is accepted, the preview's size; any other size
                 // leaves theme and preview unchanged.
-                if ((img.Width != 480) || (img.Height != 720))
+                if (img.Width != 480 || img.Height != 720)
                 {
                     MessageBox.Show("Background must be a 480*720 JPEG image");
                 }

@@ -95,7 +95,7 @@ namespace Lextm.M8Pack.ThemeBuilder
                 // Only a minimum is enforced here, so larger icons are accepted.
                 if (icon.Width < 90 || icon.Height < 90)
                 {
-                    MessageBox.Show(@"Application icon must be at least a 90*90 PNG image");
+                    MessageBox.Show(Resources.PngSizeWarning);
                     return;
                 }
 

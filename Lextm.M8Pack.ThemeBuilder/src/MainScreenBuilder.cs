@@ -30,7 +30,7 @@ namespace Lextm.M8Pack.ThemeBuilder
             }
         }
 
-        #region Fi elds
+        #region Fields
         /// <summary>
         /// Keys are upper-cased icon names, so lookups ignore case. Values come from the icons XML
         /// file.
@@ -57,7 +57,7 @@ namespace Lextm.M8Pack.ThemeBuilder
                 CultureInfo.InvariantCulture, 
                 "icons.{0}.xml", 
                 CultureInfo.CurrentUICulture.Name);
-            string end;
+            string iconsFile;
             if (!File.Exists(fileName))
             {
                 if (!File.Exists("icons.xml"))
@@ -65,14 +65,14 @@ namespace Lextm.M8Pack.ThemeBuilder
                     return;
                 }
 
-                end = "icons.xml";
+                iconsFile = "icons.xml";
             }
             else
             {
-                end = fileName;
+                iconsFile = fileName;
             }
 
-            using (XmlTextReader reader = new XmlTextReader(end))
+            using (XmlTextReader reader = new XmlTextReader(iconsFile))
             {
                 // External DTDs and entities are not resolved while reading.
                 reader.XmlResolver = null;
@@ -134,13 +134,12 @@ namespace Lextm.M8Pack.ThemeBuilder
             if (this._current == null || this._current.Full)
             {
                 this._current = new MainScreen(theme, this._index);
-                MainScreen screen = this._current;
                 // The page number is appended to the tab text, so the third page gets "3".
-                screen.TabText += this._index;
+                this._current.TabText += this._index;
                 // A new page starts in the mode that SwitchMode last set.
                 if (this._preview)
                 {
-                    screen.SwitchMode();
+                    this._current.SwitchMode();
                 }
 
                 this._index++;

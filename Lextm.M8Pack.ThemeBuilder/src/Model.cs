@@ -36,7 +36,7 @@ namespace Lextm.M8Pack.ThemeBuilder
         {
             get
             {
-                return !(this._builder.Theme == null);
+                return this._builder.Theme != null;
             }
         }
         #endregion

@@ -79,11 +79,11 @@ namespace Lextm.M8Pack.ThemeBuilder
         
         private void CopyImage(string origin, string destination)
         {
-            if (!File.Exists(Path.Combine(_package, origin))) {
+            var originFile = Path.Combine(_package, origin);
+            if (!File.Exists(originFile)) {
             	return;
             }
             
-            var originFile = Path.Combine(_package, origin);
             var destinationFile = Path.Combine(_working, destination);
             if (!IsInside(_package, originFile) || !IsInside(_working, destinationFile)) {
             	return;
@@ -92,25 +92,22 @@ namespace Lextm.M8Pack.ThemeBuilder
             // Files taken from the package may be read-only. Clearing that lets later overwrites
             // and deletion of the working folder succeed.
             File.Copy(originFile, destinationFile, true);
-            var fi = new FileInfo(destinationFile);
-            fi.Attributes = FileAttributes.Normal;
+            File.SetAttributes(destinationFile, FileAttributes.Normal);
         }
         
         private void CopyBackground(string origin, string destination)
         {
-            var file = Path.Combine(_working, destination);
+            var originFile = Path.Combine(_package, origin);
+            var destinationFile = Path.Combine(_working, destination);
             // With no background in the package, the built-in default is written, so all three
             // images always exist in the working folder.
-            if (!File.Exists(Path.Combine(_package, origin))) {
-            	Resources.background.Save(file);
+            if (!File.Exists(originFile)) {
+            	Resources.background.Save(destinationFile);
             	return;
             }
             
-            var originFile = Path.Combine(_package, origin);
-            var destinationFile = Path.Combine(_working, destination);
             File.Copy(originFile, destinationFile, true);
-            var fi = new FileInfo(destinationFile);
-            fi.Attributes = FileAttributes.Normal;
+            File.SetAttributes(destinationFile, FileAttributes.Normal);
         }
         
         public string BackgroundImage {
@@ -215,8 +212,8 @@ namespace Lextm.M8Pack.ThemeBuilder
     		image.Save(PreviewImage, System.Drawing.Imaging.ImageFormat.Jpeg);
     		// The small preview is always 120 by 180, stretched regardless of the source's aspect
     		// ratio.
-    		using (var image2 = new Bitmap(image, 120, 180)) {
-    			image2.Save(SmallPreviewImage, System.Drawing.Imaging.ImageFormat.Jpeg);    			
+    		using (var small = new Bitmap(image, 120, 180)) {
+    			small.Save(SmallPreviewImage, System.Drawing.Imaging.ImageFormat.Jpeg);    			
     		}
     	}
     }

@@ -37,7 +37,7 @@ namespace Lextm.M8Pack.ThemeBuilder
         public void LoadTheme(string fileName)
         {
             if (fileName == null) {
-                throw new System.ArgumentNullException("fileName");
+                throw new ArgumentNullException("fileName");
             }
             // Clearing the old package keeps files of a previously loaded theme out of this one.
             if (Directory.Exists(PackageFolder)) {
