@@ -19,13 +19,13 @@ namespace ShineOn.Rtl {
             // would clear bit 8 instead of bit 40. A negative element still yields a position from
             // 0 to 63 here, for example -1 gives 63; it is rejected by the word index below, not
             // by this line.
-            ulong b = ~ (1UL << (int)(uint)(aElement & 0x3F));
+            ulong b = ~(1UL << (aElement & 0x3F));
             // e is the word index, aElement divided by 64. Casting to uint first makes the shift
             // unsigned, so a negative element becomes a very large index rather than a negative
             // one. For example, -1 becomes 4294967295, and shifting by six gives 67108863, which
             // matches no case. Element 200 gives index 3, 65535 gives 1023, and 65536 gives 1024,
             // one past the last case.
-            ulong e = ((uint)aElement >> 6);
+            ulong e = (uint)aElement >> 6;
 
             // Each case is one 64-bit word, in ascending order of element: case k holds elements
             // 64k through 64k + 63. This pairing of case number and field is the layout of the

@@ -46,10 +46,10 @@ namespace ShineOn.Rtl
         /// <returns>The XOR hash of all block fields.</returns>
         public override int GetHashCode()
         {
-            ulong hash = ((((((((((((((((((((((((((((((cn ^ co) ^ cp) ^ cq) ^ cr) ^ cs) ^ ct) ^ cu) ^ cv) ^ cw) ^ cx) ^ cy) ^ cz) ^ da) ^ db) ^ dc) ^ dd) ^ de) ^ df) ^ dg) ^ dh) ^ di) ^ dj) ^ dk) ^ dl) ^ dm) ^ dn) ^ dp) ^ dq) ^ dr) ^ ds) ^ dt;
+            ulong hash = cn ^ co ^ cp ^ cq ^ cr ^ cs ^ ct ^ cu ^ cv ^ cw ^ cx ^ cy ^ cz ^ da ^ db ^ dc ^ dd ^ de ^ df ^ dg ^ dh ^ di ^ dj ^ dk ^ dl ^ dm ^ dn ^ dp ^ dq ^ dr ^ ds ^ dt;
             // Folds the upper 32 bits into the lower before truncating, so bits set only in the
             // upper half of a block still change the result.
-            return ((int)(hash ^ (hash >> 32)));
+            return (int)(hash ^ (hash >> 32));
         }
     }
 }

@@ -13,29 +13,26 @@ namespace ShineOn.Rtl {
         /// block, or one of the bits can be lost.
         /// </summary>
         public void Set(int aElement) {
-            // Both locals are ulong. mask holds one set bit at the element's position. adv holds
+            // Both locals are ulong. mask holds one set bit at the element's position. block holds
             // the block number, which is at most 67108863 for any int input.
-            ulong mask, adv;
+            ulong mask, block;
             // The bit within the block is the low six bits of the element, 0 to 63. For element
             // 130, 130 & 63 = 2 and the mask is 1UL << 2 = 4. The shifted value must stay 1UL.
             // With a plain int 1, C# masks the shift count to five bits and the result is 32 bits
             // wide. Element 1000 needs bit 40, and 1 << 40 as an int gives 1 << 8 = 256, so the
-            // wrong element would be set. The uint cast does not change the low six bits, so a
-            // negative element gets a position in range here and is then rejected by the block
-            // check.
-            mask = 1UL << (int) ((uint) aElement & 63);
+            // wrong element would be set. A negative element still gets a position in range here
+            // and is then rejected by the block check.
+            mask = 1UL << (aElement & 63);
             // The cast to uint before dividing is what sends negative elements to the default
             // branch. Signed division truncates toward zero in C#, so -1 / 64 would give 0, and
             // element -1 would quietly set bit 63 of block 0. Unsigned, -1 becomes 4294967295, and
             // 4294967295 / 64 = 67108863, which matches no case. Elements -64 and below would give
             // a negative signed block and miss every case too, so only -1 to -63 depend on this
             // cast. Keep the cast if this line is ever rewritten.
-            adv = (uint) (aElement) / 64;
-            // Casting the block number to int cannot wrap to a negative value. The largest
-            // possible block is 67108863, from element -1, which is far below int.MaxValue. So
-            // every element outside 0 to 65535 lands on the default branch and never on a valid
-            // case label.
-            switch ((int) adv) {
+            block = (uint) aElement / 64;
+            // The largest possible block is 67108863, from element -1. So every element outside 0
+            // to 65535 lands on the default branch and never on a valid case label.
+            switch (block) {
                 // Block 0 holds elements 0 to 63. Element 0 sets mask 1, and element 63 sets the
                 // top bit of the field.
                 case 0:
@@ -2193,7 +2190,7 @@ namespace ShineOn.Rtl {
                     break;
                 case 701:
                     // this. names the field: the bare name is the local that holds the block number.
-                    this.adv |= mask;
+                    adv |= mask;
                     break;
                 case 702:
                     adw |= mask;
