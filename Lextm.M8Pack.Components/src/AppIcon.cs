@@ -172,7 +172,7 @@ namespace Lextm.M8Pack.Components {
 		}
 
 		/// <summary>
-		/// Switches the <see cref="Shortcut"/> visiability mode.
+		/// Switches the <see cref="Shortcut"/> visibility mode.
 		/// </summary>
 		public void SwitchMode() {
 			// This toggles visibility. Calling it twice returns the button to its original state.

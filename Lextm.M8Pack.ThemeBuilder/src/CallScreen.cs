@@ -2,7 +2,6 @@ namespace Lextm.M8Pack.ThemeBuilder
 {
     using Lextm.M8Pack.Components;
     using Lextm.M8Pack.ThemeBuilder.Properties;
-    using System;
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
